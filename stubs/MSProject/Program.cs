@@ -52,6 +52,7 @@ namespace MSProject
 
             TabControl tabs = new TabControl { Dock = DockStyle.Top, Height = 160 };
             ToolTip tips = new ToolTip();
+            const int top = 18, regularWidth = 110, regularHeight = 33, largeWidth = 76;
             foreach (RibbonTab tab in ribbons.SelectMany(ribbon => ribbon.Tabs))
             {
                 FlowLayoutPanel groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
@@ -59,36 +60,36 @@ namespace MSProject
                 {
                     // As on a ribbon: a large button fills a column, regular ones stack three to a column.
                     GroupBox box = new GroupBox { Text = group.Label, Height = 124 };
-                    int x = 6, y = 18;
+                    int x = 6, y = top;
                     foreach (RibbonButton item in group.Items)
                     {
                         bool large = item.ControlSize == Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-                        if (large && y != 18)
+                        if (large && y != top)
                         {
-                            x += 110;
-                            y = 18;
+                            x += regularWidth;
+                            y = top;
                         }
                         Button button = new Button
                         {
                             Text = item.Label,
                             Image = item.ShowImage ? item.Image : null,
                             TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText,
-                            Bounds = large ? new System.Drawing.Rectangle(x, y, 76, 100) : new System.Drawing.Rectangle(x, y, 110, 33)
+                            Bounds = large ? new System.Drawing.Rectangle(x, y, largeWidth, 3 * regularHeight) : new System.Drawing.Rectangle(x, y, regularWidth, regularHeight)
                         };
                         tips.SetToolTip(button, item.ScreenTip);
                         button.Click += (sender, e) => item.PerformClick();
                         box.Controls.Add(button);
                         if (large)
                         {
-                            x += 76;
+                            x += largeWidth;
                         }
-                        else if ((y += 33) > 84)
+                        else if ((y += regularHeight) == top + 3 * regularHeight)
                         {
-                            x += 110;
-                            y = 18;
+                            x += regularWidth;
+                            y = top;
                         }
                     }
-                    box.Width = x + (y != 18 ? 110 : 0) + 6;
+                    box.Width = x + (y != top ? regularWidth : 0) + 6;
                     groups.Controls.Add(box);
                 }
                 TabPage page = new TabPage(tab.Label);
