@@ -174,7 +174,7 @@ namespace RPProfRibbon_ProjectAddIn
             // buttonStatisticalReport
             // 
             this.buttonStatisticalReport.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-            this.buttonStatisticalReport.Image = global::RPProfRibbon_ProjectAddIn.Properties.Resources.ProjectStatistics; ;
+            this.buttonStatisticalReport.Image = global::RPProfRibbon_ProjectAddIn.Properties.Resources.ProjectStatistics;
             this.buttonStatisticalReport.Label = "Statistical Report";
             this.buttonStatisticalReport.Name = "buttonStatisticalReport";
             this.buttonStatisticalReport.ScreenTip = "View Statistical Report";
