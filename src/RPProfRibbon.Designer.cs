@@ -64,11 +64,11 @@ namespace RPProfRibbon_ProjectAddIn
             this.buttonRiskReport = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonMitigationOrResponse = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonRiskMatrix = new Microsoft.Office.Tools.Ribbon.RibbonButton();
-            this.groupHelp = new Microsoft.Office.Tools.Ribbon.RibbonGroup();
+            this.groupSettings = new Microsoft.Office.Tools.Ribbon.RibbonGroup();
             this.buttonOptionCalc = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonOptionHist = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonOptionMap = new Microsoft.Office.Tools.Ribbon.RibbonButton();
-            this.group1 = new Microsoft.Office.Tools.Ribbon.RibbonGroup();
+            this.groupHelp = new Microsoft.Office.Tools.Ribbon.RibbonGroup();
             this.buttonHelp = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonTutorial = new Microsoft.Office.Tools.Ribbon.RibbonButton();
             this.buttonAbout = new Microsoft.Office.Tools.Ribbon.RibbonButton();
@@ -77,8 +77,8 @@ namespace RPProfRibbon_ProjectAddIn
             this.groupOutput.SuspendLayout();
             this.grpSchedule.SuspendLayout();
             this.groupRisks.SuspendLayout();
+            this.groupSettings.SuspendLayout();
             this.groupHelp.SuspendLayout();
-            this.group1.SuspendLayout();
             this.SuspendLayout();
             // 
             // RPProfRiibbon
@@ -87,8 +87,8 @@ namespace RPProfRibbon_ProjectAddIn
             this.RPProfRiibbon.Groups.Add(this.groupOutput);
             this.RPProfRiibbon.Groups.Add(this.grpSchedule);
             this.RPProfRiibbon.Groups.Add(this.groupRisks);
+            this.RPProfRiibbon.Groups.Add(this.groupSettings);
             this.RPProfRiibbon.Groups.Add(this.groupHelp);
-            this.RPProfRiibbon.Groups.Add(this.group1);
             this.RPProfRiibbon.Label = "RiskyProject 5";
             this.RPProfRiibbon.Name = "RPProfRiibbon";
             // 
@@ -315,13 +315,13 @@ namespace RPProfRibbon_ProjectAddIn
             this.buttonRiskMatrix.SuperTip = "Risk probability vs. impact matrix";
             this.buttonRiskMatrix.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.buttonRiskMatrix_Click);
             // 
-            // groupHelp
+            // groupSettings
             // 
-            this.groupHelp.Items.Add(this.buttonOptionCalc);
-            this.groupHelp.Items.Add(this.buttonOptionHist);
-            this.groupHelp.Items.Add(this.buttonOptionMap);
-            this.groupHelp.Label = "Settings";
-            this.groupHelp.Name = "groupHelp";
+            this.groupSettings.Items.Add(this.buttonOptionCalc);
+            this.groupSettings.Items.Add(this.buttonOptionHist);
+            this.groupSettings.Items.Add(this.buttonOptionMap);
+            this.groupSettings.Label = "Settings";
+            this.groupSettings.Name = "groupSettings";
             // 
             // buttonOptionCalc
             // 
@@ -354,12 +354,12 @@ namespace RPProfRibbon_ProjectAddIn
             this.buttonOptionMap.SuperTip = "Map RiskyProject fields to Microsoft Project Fields";
             this.buttonOptionMap.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.buttonOptionMap_Click);
             // 
-            // group1
+            // groupHelp
             // 
-            this.group1.Items.Add(this.buttonHelp);
-            this.group1.Items.Add(this.buttonTutorial);
-            this.group1.Items.Add(this.buttonAbout);
-            this.group1.Name = "group1";
+            this.groupHelp.Items.Add(this.buttonHelp);
+            this.groupHelp.Items.Add(this.buttonTutorial);
+            this.groupHelp.Items.Add(this.buttonAbout);
+            this.groupHelp.Name = "groupHelp";
             // 
             // buttonHelp
             // 
@@ -407,10 +407,10 @@ namespace RPProfRibbon_ProjectAddIn
             this.grpSchedule.PerformLayout();
             this.groupRisks.ResumeLayout(false);
             this.groupRisks.PerformLayout();
+            this.groupSettings.ResumeLayout(false);
+            this.groupSettings.PerformLayout();
             this.groupHelp.ResumeLayout(false);
             this.groupHelp.PerformLayout();
-            this.group1.ResumeLayout(false);
-            this.group1.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -488,7 +488,7 @@ namespace RPProfRibbon_ProjectAddIn
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonRiskMatrix;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonProjectSens;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonCostAnalysis;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupHelp;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupSettings;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonOptionCalc;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonOptionHist;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonOptionMap;
@@ -501,7 +501,7 @@ namespace RPProfRibbon_ProjectAddIn
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonOutputSens;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonStatisticalReport;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonClean;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupHelp;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonHelp;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonTutorial;
         internal Microsoft.Office.Tools.Ribbon.RibbonButton buttonAbout;
